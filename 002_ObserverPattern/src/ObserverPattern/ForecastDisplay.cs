@@ -1,0 +1,30 @@
+using System;
+
+namespace ObserverPattern
+{
+    public class ForecastDisplay:IObserver,IDisplay
+    {
+        public double temp;
+        public double humidity;
+        public double pressure;
+
+        public ISubject subject;
+
+        public ForecastDisplay(ISubject subject)
+        {
+            this.subject = subject;
+            subject.RegisterObserver(this);
+        }
+        public virtual void Update(double temp, double humidity, double pressure)
+        {
+            this.temp = temp;
+            this.humidity = humidity;
+            this.pressure = pressure;
+            Display();
+        }
+        public virtual void Display()
+        {
+            Console.WriteLine("当前温度、湿度和气压分别为" + temp + "、" + humidity + "和" + pressure);
+        }
+    }
+}

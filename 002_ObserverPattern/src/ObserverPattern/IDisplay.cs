@@ -1,0 +1,7 @@
+namespace ObserverPattern
+{
+    public interface IDisplay
+    {
+        void Display();
+    }
+}
