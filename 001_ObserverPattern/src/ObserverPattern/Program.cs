@@ -3,7 +3,6 @@ using System;
 namespace ObserverPattern
 {
     using System;
-    using Interface;
 
     internal class Program
     {
