@@ -2,8 +2,6 @@ using System;
 
 namespace ObserverPattern
 {
-    using System;
-
     internal class Program
     {
         private static void Main(string[] args)
